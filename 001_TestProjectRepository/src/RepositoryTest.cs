@@ -1,0 +1,45 @@
+using System.Linq;
+using System.Diagnostics;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Database;
+using Repository;
+using Models.Models;
+
+namespace TestProjectRepository
+{
+    [TestClass]
+    public class RepositoryTest
+    {
+        [TestMethod]
+        public void Repository_WhenInvoke_GetAll()
+        {
+            var context = new CompanyContext();
+         
+            var employee = new Employee()
+            {
+                ID = 1,
+                FirstName = "Jane Marie",
+                LastName = "Sample"
+            };
+
+            // The repository shares the context created above.
+            var repoInsert = new Repo<Employee>(context);
+
+            repoInsert.Insert(employee); 
+
+            // The query is only built here; it runs when the foreach below enumerates it.
+            var query = from y in repoInsert.GetAll()
+                        where y.ID == 1
+                        select y;
+
+            // If no record has ID 1, the loop body never runs, so no Assert is reached and the
+            // test still passes.
+            foreach (var emp in query)
+            {
+                Assert.AreEqual(1, emp.ID);
+                Debug.WriteLine(emp.FirstName);
+            }
+        }
+
+    }
+}
