@@ -32,8 +32,7 @@ namespace TestProjectRepository
                         where y.ID == 1
                         select y;
 
-            // If no record has ID 1, the loop body never runs, so no Assert is reached and the
-            // test still passes.
+            Assert.IsTrue(query.Any());
             foreach (var emp in query)
             {
                 Assert.AreEqual(1, emp.ID);
