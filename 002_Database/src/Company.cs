@@ -5,7 +5,6 @@ namespace Models.Models
     /// </summary>
     public class Company
     {
-
         public int ID { get; set; }
     }
 }

@@ -5,7 +5,6 @@ namespace Models.Models
     /// </summary>
     public class Employee
     {
-
         public int ID { get; set; }
 
         public string FirstName { get; set; }
