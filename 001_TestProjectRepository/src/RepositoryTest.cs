@@ -13,7 +13,7 @@ namespace TestProjectRepository
         [TestMethod]
         public void Repository_WhenInvoke_GetAll()
         {
-            var context = new CompanyContext();
+            using var context = new CompanyContext();
          
             var employee = new Employee()
             {
