@@ -1,4 +1,4 @@
-#:project 002_Database/Database.csproj
+#:project Database/Database.csproj
 using Database;
 using Models.Models;
 using Repository;
